@@ -1,0 +1,122 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using GalveRex;
+using Mono.Data.Sqlite;
+using Xunit;
+
+namespace GalveRex.Tests
+{
+    public class ScreenTests
+    {
+        private static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
+        private static readonly string ConnectionString = "Data Source=" + Path.Combine(Folder, "olebin.db");
+
+        [Fact]
+        public void StartOpensMenuWhoseUrunlerButtonOpensProductsScreen()
+        {
+            WriteDatabase("");
+            Form opened = null;
+            Drive(() => typeof(Menuler1).Assembly.EntryPoint.Invoke(null, null),
+                menu => Click(menu, "urunlerButton"),
+                dialog => { opened = dialog; dialog.Close(); },
+                menu => menu.Close());
+            Assert.IsType<UrunlerForm>(opened);
+        }
+
+        [Fact]
+        public void ProductsScreenShowsFirstProduct()
+        {
+            WriteDatabase("INSERT INTO Urunler VALUES ('U001', 'Kalem', 'Adet', 12.5, 18);" +
+                "INSERT INTO Urunler VALUES ('U002', 'Defter', 'Koli', 30, 8);");
+            OpenFromMenu("urunlerButton", form =>
+            {
+                Assert.Equal(new[] { "U001", "Kalem", "Adet", "12.5", "18" }, new[]
+                {
+                    Text(form, "urunKodTextBox"), Text(form, "urunAdiTextBox"), Text(form, "birimTextBox"),
+                    Text(form, "fiyatTextBox"), Text(form, "kdvTextBox"),
+                });
+            });
+        }
+
+        // A fresh olebin.db beside the program, from its schema, holding the given rows.
+        private static void WriteDatabase(string inserts)
+        {
+            File.Delete(Path.Combine(Folder, "olebin.db"));
+            Execute(File.ReadAllText(Path.Combine(Folder, "olebin.sql")) + inserts);
+        }
+
+        private static object Execute(string sql)
+        {
+            using (SqliteConnection connection = new SqliteConnection(ConnectionString))
+            using (SqliteCommand command = new SqliteCommand(sql, connection))
+            {
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
+        private static string Text(Form form, string name)
+        {
+            return form.Controls[name].Text;
+        }
+
+        private static void Click(Form form, string name)
+        {
+            ((Button)form.Controls[name]).PerformClick();
+        }
+
+        // Runs the main window as the program does, opens a screen with one of its buttons, and
+        // checks that screen while it is open.
+        private static void OpenFromMenu(string buttonName, Action<Form> check)
+        {
+            Drive(() => Application.Run(new Menuler1()),
+                menu => Click(menu, buttonName),
+                dialog => { try { check(dialog); } finally { dialog.Close(); } },
+                menu => menu.Close());
+        }
+
+        // Starts the program's message loop, and on each tick of a timer hands the topmost open
+        // form to the next step. A step that opens a dialog returns when the dialog closes, while
+        // the following steps run inside that dialog's loop; Mono fires no timer again while its
+        // tick runs, so each step has a timer of its own. The first failure is thrown here.
+        private static void Drive(Action start, params Action<Form>[] steps)
+        {
+            Exception failure = null;
+            int next = 0;
+            EventHandler tick = null;
+            tick = delegate(object sender, EventArgs e)
+            {
+                ((Timer)sender).Dispose();
+                Form top = Application.OpenForms[Application.OpenForms.Count - 1];
+                Action<Form> step = steps[next++];
+                if (next < steps.Length)
+                {
+                    StartTimer(tick);
+                }
+                try
+                {
+                    step(top);
+                }
+                catch (Exception exception)
+                {
+                    failure = failure ?? exception;
+                }
+            };
+            StartTimer(tick);
+            start();
+            if (failure != null)
+            {
+                throw new Xunit.Sdk.XunitException(failure.ToString());
+            }
+        }
+
+        private static void StartTimer(EventHandler tick)
+        {
+            Timer timer = new Timer();
+            timer.Interval = 200;
+            timer.Tick += tick;
+            timer.Start();
+        }
+    }
+}
