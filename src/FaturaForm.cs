@@ -17,6 +17,7 @@ namespace GalveRex
         private olebinDataSet olebinDataSet;
         private System.Windows.Forms.BindingSource faturaBindingSource;
         private GalveRex.olebinDataSetTableAdapters.FaturaTableAdapter faturaTableAdapter;
+        private GalveRex.olebinDataSetTableAdapters.MusteriTableAdapter musteriTableAdapter;
         private System.Windows.Forms.TextBox fatNoTextBox;
         private System.Windows.Forms.TextBox fatMKoduTextBox;
         private System.Windows.Forms.TextBox fatBelgeNoTextBox;
@@ -51,6 +52,7 @@ namespace GalveRex
             this.olebinDataSet = new olebinDataSet();
             this.faturaBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.faturaTableAdapter = new GalveRex.olebinDataSetTableAdapters.FaturaTableAdapter();
+            this.musteriTableAdapter = new GalveRex.olebinDataSetTableAdapters.MusteriTableAdapter();
             this.fatNoTextBox = new System.Windows.Forms.TextBox();
             this.fatMKoduTextBox = new System.Windows.Forms.TextBox();
             this.fatBelgeNoTextBox = new System.Windows.Forms.TextBox();
@@ -100,6 +102,9 @@ namespace GalveRex
             // faturaTableAdapter
             this.faturaTableAdapter.ClearBeforeFill = true;
 
+            // musteriTableAdapter
+            this.musteriTableAdapter.ClearBeforeFill = true;
+
             // fatNoTextBox
             this.fatNoTextBox.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.faturaBindingSource, "FatNo", true));
             this.fatNoTextBox.Location = new System.Drawing.Point(61, 1);
@@ -123,6 +128,7 @@ namespace GalveRex
 
             // dataGrid1
             this.dataGrid1.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+            this.dataGrid1.DataMember = "Musteri";
             this.dataGrid1.DataSource = this.olebinDataSet;
             this.dataGrid1.Location = new System.Drawing.Point(3, 130);
             this.dataGrid1.Name = "dataGrid1";
@@ -133,16 +139,16 @@ namespace GalveRex
             // dataGridTableStyle1
             this.dataGridTableStyle1.GridColumnStyles.Add(this.dataGridTextBoxColumn1);
             this.dataGridTableStyle1.MappingName = "Musteri";
+            this.dataGridTextBoxColumn1.MappingName = "MUnvan";
             this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.olebinDataSet, "Musteri.MUnvan", true));
-            this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedItem", this.faturaBindingSource, "FatMUnvan", true));
             this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.faturaBindingSource, "FatMUnvan", true));
-            this.comboBox1.DataSource = this.olebinDataSet;
-            this.comboBox1.DisplayMember = "Fatura.FatMUnvan";
+            this.comboBox1.DataSource = this.faturaBindingSource;
+            this.comboBox1.DisplayMember = "FatMUnvan";
             this.comboBox1.Location = new System.Drawing.Point(61, 54);
             this.comboBox1.Name = "comboBox1";
             this.comboBox1.Size = new System.Drawing.Size(173, 22);
             this.comboBox1.TabIndex = 13;
-            this.comboBox1.ValueMember = "Fatura.FatMUnvan";
+            this.comboBox1.ValueMember = "FatMUnvan";
             
             // FaturaForm
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
@@ -177,8 +183,10 @@ namespace GalveRex
         {
             if (DesignerUtil.IsRunTime())
             {
-                // With ClearBeforeFill set, this replaces any Fatura rows instead of appending to
-                // them. Only Fatura is loaded here, while the grid and combo box read Musteri.
+                // With ClearBeforeFill set, these replace any rows instead of appending to them.
+                // Musteri, which the grid and the combo box's text read, is loaded first, so that
+                // the combo box then shows the current invoice's FatMUnvan.
+                this.musteriTableAdapter.Fill(this.olebinDataSet.Musteri);
                 this.faturaTableAdapter.Fill(this.olebinDataSet.Fatura);
             }
         }

@@ -95,6 +95,14 @@ namespace GalveRex.olebinDataSetTableAdapters
         {
         }
     }
+
+    public class MusteriTableAdapter : OlebinTableAdapter
+    {
+        public MusteriTableAdapter()
+            : base("SELECT MUnvan FROM Musteri")
+        {
+        }
+    }
 }
 
 namespace olebinDataSetUtil

@@ -39,6 +39,34 @@ namespace GalveRex.Tests
             });
         }
 
+        [Fact]
+        public void InvoiceScreenShowsInvoicesTitlesAndCustomers()
+        {
+            WriteDatabase("INSERT INTO Fatura VALUES (1, 'M01', 'Ahmet Ltd', 'B-100');" +
+                "INSERT INTO Fatura VALUES (2, 'M02', 'Mehmet AS', 'B-200');" +
+                "INSERT INTO Musteri VALUES ('Ayse Tic'); INSERT INTO Musteri VALUES ('Ahmet Ltd');" +
+                "INSERT INTO Musteri VALUES ('Mehmet AS');");
+            OpenFromMenu("faturaButton", form =>
+            {
+                ComboBox titles = (ComboBox)form.Controls["comboBox1"];
+                Assert.Equal(new[] { "1", "M01", "B-100", "Ahmet Ltd" }, InvoiceFields(form));
+                Assert.Equal(new[] { "Ahmet Ltd", "Mehmet AS" }, new[] { titles.GetItemText(titles.Items[0]), titles.GetItemText(titles.Items[1]) });
+                Assert.Equal(2, titles.Items.Count);
+
+                DataGrid grid = (DataGrid)form.Controls["dataGrid1"];
+                Assert.Equal(3, form.BindingContext[grid.DataSource, grid.DataMember].Count);
+                Assert.Equal(new object[] { "Ayse Tic", "Ahmet Ltd", "Mehmet AS" }, new[] { grid[0, 0], grid[1, 0], grid[2, 0] });
+
+                titles.SelectedIndex = 1;
+                Assert.Equal(new[] { "2", "M02", "B-200", "Mehmet AS" }, InvoiceFields(form));
+            });
+        }
+
+        private static string[] InvoiceFields(Form form)
+        {
+            return new[] { Text(form, "fatNoTextBox"), Text(form, "fatMKoduTextBox"), Text(form, "fatBelgeNoTextBox"), Text(form, "comboBox1") };
+        }
+
         // A fresh olebin.db beside the program, from its schema, holding the given rows.
         private static void WriteDatabase(string inserts)
         {
