@@ -11,8 +11,8 @@ namespace GalveRex
         // Programi calistirirken gerekli olan degiskenler
         private System.Windows.Forms.MainMenu mainMenu1;
         /// <summary>
-        /// This dataset instance is separate from the invoice form's, so edits here stay in this
-        /// instance.
+        /// This dataset instance is separate from the invoice form's; "Kaydet" writes its edits
+        /// to olebin.db.
         /// </summary>
         private olebinDataSet olebinDataSet;
         private System.Windows.Forms.BindingSource urunlerBindingSource;
@@ -147,6 +147,7 @@ namespace GalveRex
             this.button1.Size = new System.Drawing.Size(59, 25);
             this.button1.TabIndex = 10;
             this.button1.Text = "Kaydet";
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             
             // UrunlerForm
             this.AutoScaleDimensions = new System.Drawing.SizeF(96F, 96F);
@@ -187,6 +188,13 @@ namespace GalveRex
                 // show the binding source's current row.
                 this.urunlerTableAdapter.Fill(this.olebinDataSet.Urunler);
             }
+        }
+
+        private void button1_Click(object sender, System.EventArgs e)
+        {
+            // Writes the edited rows back to olebin.db.
+            this.urunlerBindingSource.EndEdit();
+            this.urunlerTableAdapter.Update(this.olebinDataSet.Urunler);
         }
     }
 }

@@ -94,6 +94,17 @@ namespace GalveRex.olebinDataSetTableAdapters
             : base("SELECT UrunKod, UrunAdi, Birim, Fiyat, Kdv FROM Urunler")
         {
         }
+
+        // The command builder makes the UPDATE, INSERT and DELETE, with parameters, from the
+        // primary key UrunKod.
+        public int Update(System.Data.DataTable dataTable)
+        {
+            using (SqliteDataAdapter adapter = this.CreateAdapter())
+            using (SqliteCommandBuilder builder = new SqliteCommandBuilder(adapter))
+            {
+                return adapter.Update(dataTable);
+            }
+        }
     }
 
     public class MusteriTableAdapter : OlebinTableAdapter

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Windows.Forms;
-using GalveRex;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -40,6 +39,33 @@ namespace GalveRex.Tests
         }
 
         [Fact]
+        public void KaydetSavesEditedProductAndKeepsLastPriceWhenPriceIsNotANumber()
+        {
+            WriteDatabase("INSERT INTO Urunler VALUES ('U001', 'Kalem', 'Adet', 12.5, 18);");
+            string[] reopened = null;
+            object savedPrice = null;
+            Drive(() => Application.Run(new Menuler1()),
+                menu => Click(menu, "urunlerButton"),
+                form =>
+                {
+                    Type(form, "urunAdiTextBox", "Kursun Kalem");
+                    Type(form, "fiyatTextBox", "15.75");
+                    Save(form);
+                    Type(form, "fiyatTextBox", "abc");
+                    Save(form);
+                    savedPrice = Execute("SELECT Fiyat FROM Urunler");
+                    Type(form, "fiyatTextBox", "15.75");
+                    form.Close();
+                },
+                menu => Click(menu, "urunlerButton"),
+                form => { reopened = new[] { Text(form, "urunAdiTextBox"), Text(form, "fiyatTextBox") }; form.Close(); },
+                menu => menu.Close());
+            Assert.Equal(15.75m, savedPrice);
+            Assert.Equal("Kursun Kalem|15.75", Execute("SELECT UrunAdi || '|' || Fiyat FROM Urunler"));
+            Assert.Equal(new[] { "Kursun Kalem", "15.75" }, reopened);
+        }
+
+        [Fact]
         public void InvoiceScreenShowsInvoicesTitlesAndCustomers()
         {
             WriteDatabase("INSERT INTO Fatura VALUES (1, 'M01', 'Ahmet Ltd', 'B-100');" +
@@ -60,11 +86,6 @@ namespace GalveRex.Tests
                 titles.SelectedIndex = 1;
                 Assert.Equal(new[] { "2", "M02", "B-200", "Mehmet AS" }, InvoiceFields(form));
             });
-        }
-
-        private static string[] InvoiceFields(Form form)
-        {
-            return new[] { Text(form, "fatNoTextBox"), Text(form, "fatMKoduTextBox"), Text(form, "fatBelgeNoTextBox"), Text(form, "comboBox1") };
         }
 
         // A fresh olebin.db beside the program, from its schema, holding the given rows.
@@ -92,6 +113,25 @@ namespace GalveRex.Tests
         private static void Click(Form form, string name)
         {
             ((Button)form.Controls[name]).PerformClick();
+        }
+
+        private static string[] InvoiceFields(Form form)
+        {
+            return new[] { Text(form, "fatNoTextBox"), Text(form, "fatMKoduTextBox"), Text(form, "fatBelgeNoTextBox"), Text(form, "comboBox1") };
+        }
+
+        // As a user types: into the text box, then the new text. Focusing the next control
+        // validates it, and its binding then writes the text to the row or refuses it.
+        private static void Type(Form form, string name, string text)
+        {
+            form.Controls[name].Focus();
+            form.Controls[name].Text = text;
+        }
+
+        private static void Save(Form form)
+        {
+            form.Controls["button1"].Focus();
+            Click(form, "button1");
         }
 
         // Runs the main window as the program does, opens a screen with one of its buttons, and
