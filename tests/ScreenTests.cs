@@ -9,7 +9,8 @@ namespace GalveRex.Tests
     public class ScreenTests
     {
         private static readonly string Folder = AppDomain.CurrentDomain.BaseDirectory;
-        private static readonly string ConnectionString = "Data Source=" + Path.Combine(Folder, "olebin.db");
+        private static readonly string DatabasePath = Path.Combine(Folder, "olebin.db");
+        private static readonly string ConnectionString = "Data Source=" + DatabasePath;
 
         [Fact]
         public void StartOpensMenuWhoseUrunlerButtonOpensProductsScreen()
@@ -91,7 +92,7 @@ namespace GalveRex.Tests
         // A fresh olebin.db beside the program, from its schema, holding the given rows.
         private static void WriteDatabase(string inserts)
         {
-            File.Delete(Path.Combine(Folder, "olebin.db"));
+            File.Delete(DatabasePath);
             Execute(File.ReadAllText(Path.Combine(Folder, "olebin.sql")) + inserts);
         }
 
