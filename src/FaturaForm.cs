@@ -140,7 +140,6 @@ namespace GalveRex
             this.dataGridTableStyle1.GridColumnStyles.Add(this.dataGridTextBoxColumn1);
             this.dataGridTableStyle1.MappingName = "Musteri";
             this.dataGridTextBoxColumn1.MappingName = "MUnvan";
-            this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("Text", this.olebinDataSet, "Musteri.MUnvan", true));
             this.comboBox1.DataBindings.Add(new System.Windows.Forms.Binding("SelectedValue", this.faturaBindingSource, "FatMUnvan", true));
             this.comboBox1.DataSource = this.faturaBindingSource;
             this.comboBox1.DisplayMember = "FatMUnvan";
@@ -184,8 +183,7 @@ namespace GalveRex
             if (DesignerUtil.IsRunTime())
             {
                 // With ClearBeforeFill set, these replace any rows instead of appending to them.
-                // Musteri, which the grid and the combo box's text read, is loaded first, so that
-                // the combo box then shows the current invoice's FatMUnvan.
+                // Musteri is what the grid reads.
                 this.musteriTableAdapter.Fill(this.olebinDataSet.Musteri);
                 this.faturaTableAdapter.Fill(this.olebinDataSet.Fatura);
             }

@@ -84,8 +84,12 @@ namespace GalveRex.Tests
                 Assert.Equal(3, form.BindingContext[grid.DataSource, grid.DataMember].Count);
                 Assert.Equal(new object[] { "Ayse Tic", "Ahmet Ltd", "Mehmet AS" }, new[] { grid[0, 0], grid[1, 0], grid[2, 0] });
 
+                // Choosing a title and leaving the list shows that invoice and renames no customer.
+                titles.Focus();
                 titles.SelectedIndex = 1;
+                form.Controls["fatNoTextBox"].Focus();
                 Assert.Equal(new[] { "2", "M02", "B-200", "Mehmet AS" }, InvoiceFields(form));
+                Assert.Equal("Ayse Tic", grid[0, 0]);
             });
         }
 
