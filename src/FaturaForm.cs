@@ -127,7 +127,7 @@ namespace GalveRex
             this.fatBelgeNoTextBox.TabIndex = 7;
 
             // dataGrid1
-            this.dataGrid1.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(128)))), ((int)(((byte)(128)))), ((int)(((byte)(128)))));
+            this.dataGrid1.BackgroundColor = System.Drawing.Color.Gray;
             this.dataGrid1.DataMember = "Musteri";
             this.dataGrid1.DataSource = this.olebinDataSet;
             this.dataGrid1.Location = new System.Drawing.Point(3, 130);
